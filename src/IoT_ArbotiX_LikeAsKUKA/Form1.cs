@@ -493,6 +493,10 @@ namespace IoT_ArbotiX_LikeAsKUKA
             string appkey = RemoteAppKeyTextBox.Text;
 
             host = RemoteServerIPTextBox.Text;
+            if (NeedCheckCorrectIP)
+            {
+                host = GetCorrectIPFromString(host);
+            }
             // The prefix is chosen again on every send, and the radio buttons stay enabled while
             // sending, so a switch takes effect on the next tick.
             if (SeverHTTPRadioButton.Checked)
@@ -515,30 +519,31 @@ namespace IoT_ArbotiX_LikeAsKUKA
             string auth = login + ":" + passw;
             auth = System.Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(auth));
 
-            HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
-
-            req.Headers["appKey"] = appkey;
-
-            req.Method = "POST";
-            req.ContentType = "application/json";
-            req.Accept = "application/json";
-
-            string request_text = CreateRequestToThingWorx();
-            byte[] data = Encoding.UTF8.GetBytes(request_text);
-            // ContentLength must be set before the request stream is opened. It counts UTF-8
-            // bytes, not characters.
-            req.ContentLength = data.Length;
-            using (var stream = req.GetRequestStream())
-            {
-                stream.Write(data, 0, data.Length);
-            }
-
-            // GetResponse runs on the UI thread from the timer tick, so the window does not
-            // respond for up to these 5000 ms while a slow server answers.
-            req.Timeout = 5000;
-
             try
             {
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+
+                req.Headers["appKey"] = appkey;
+                req.ServerCertificateValidationCallback = AcceptAllCertifications;
+
+                req.Method = "POST";
+                req.ContentType = "application/json";
+                req.Accept = "application/json";
+
+                string request_text = CreateRequestToThingWorx();
+                byte[] data = Encoding.UTF8.GetBytes(request_text);
+                // ContentLength must be set before the request stream is opened. It counts UTF-8
+                // bytes, not characters.
+                req.ContentLength = data.Length;
+                using (var stream = req.GetRequestStream())
+                {
+                    stream.Write(data, 0, data.Length);
+                }
+
+                // GetResponse runs on the UI thread from the timer tick, so the window does not
+                // respond for up to these 5000 ms while a slow server answers.
+                req.Timeout = 5000;
+
                 string ss;
                 double d1;
 
