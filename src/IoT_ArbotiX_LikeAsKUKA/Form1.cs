@@ -241,7 +241,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
             }
             else
             {
-                BaseToolModeLinkLabel.Font = new System.Drawing.Font(BaseToolModeLinkLabel.Font, BaseToolModeLinkLabel.Font.Style ^ System.Drawing.FontStyle.Bold);
+                BaseToolModeLinkLabel.Font = new System.Drawing.Font(BaseToolModeLinkLabel.Font, BaseToolModeLinkLabel.Font.Style & ~System.Drawing.FontStyle.Bold);
                 GreenHouseToolModeLinkLabel.Font = new System.Drawing.Font(BaseToolModeLinkLabel.Font, BaseToolModeLinkLabel.Font.Style | System.Drawing.FontStyle.Bold);
                 BaseToolPanel.Visible = false;
                 // The designer places this panel at y = 470. Moving it to 26 puts it in the base
