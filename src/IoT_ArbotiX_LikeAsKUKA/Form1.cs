@@ -101,6 +101,8 @@ namespace IoT_ArbotiX_LikeAsKUKA
             textBox1.Text = hScrollBar1.Value.ToString();
             textBox2.Text = hScrollBar2.Value.ToString();
             textBox3.Text = hScrollBar3.Value.ToString();
+            hScrollBar4_ValueChanged(this, EventArgs.Empty);
+            hScrollBar5_ValueChanged(this, EventArgs.Empty);
 
             Chart_Init();
 

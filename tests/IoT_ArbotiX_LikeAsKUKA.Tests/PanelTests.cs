@@ -53,6 +53,9 @@ namespace IoT_ArbotiX_LikeAsKUKA.Tests
                     Assert.False(baseLink.Font.Bold);
                     Assert.True(greenHouseLink.Font.Bold);
                 }
+                Assert.Equal("-10.0", form.Text("textBox8"));
+                Assert.Equal("0.00", form.Text("textBox9"));
+                Assert.EndsWith("\"temp\":\"-10.0\",\"humid\":\"0.00\"}", (string)form.Call("CreateRequestToThingWorx"));
                 Click(baseLink);
                 Assert.True(form.Get<Panel>("BaseToolPanel").Visible);
                 Assert.False(form.Get<Panel>("GreenHouseToolPanel").Visible);
