@@ -537,14 +537,14 @@ namespace IoT_ArbotiX_LikeAsKUKA
                 // ContentLength must be set before the request stream is opened. It counts UTF-8
                 // bytes, not characters.
                 req.ContentLength = data.Length;
+                // Set before the request stream is opened, so that it bounds connecting as well as
+                // the answer. The send runs on the UI thread from the timer tick, so the window does
+                // not respond for up to these 5000 ms while a slow server connects or answers.
+                req.Timeout = 5000;
                 using (var stream = req.GetRequestStream())
                 {
                     stream.Write(data, 0, data.Length);
                 }
-
-                // GetResponse runs on the UI thread from the timer tick, so the window does not
-                // respond for up to these 5000 ms while a slow server answers.
-                req.Timeout = 5000;
 
                 string ss;
                 double d1;

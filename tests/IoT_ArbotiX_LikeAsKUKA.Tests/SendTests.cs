@@ -1,5 +1,8 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -131,6 +134,16 @@ namespace IoT_ArbotiX_LikeAsKUKA.Tests
                 form.Tick();
                 Assert.StartsWith("Connection error:", form.LastLog());
                 Assert.Contains("401", form.LastLog());
+
+                TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+                silent.Start();
+                form.SetText("RemoteServerIPTextBox", "127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port);
+                form.Get<RadioButton>("SeverHTTPSRadioButton").Checked = true;
+                Stopwatch watch = Stopwatch.StartNew();
+                form.Tick();
+                silent.Stop();
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 15000);
+                Assert.StartsWith("Connection error:", form.LastLog());
             }
         }
     }
