@@ -104,7 +104,7 @@ namespace MyIniTestApplication
                 catch
                 {
                     SIOCtrl = false;
-                    new IOException("Не удалось сохранить файл настроек " + SIniFilePath);
+                    throw new IOException("Не удалось сохранить файл настроек " + SIniFilePath);
                 }
 
             }

@@ -67,6 +67,9 @@ namespace IoT_ArbotiX_LikeAsKUKA.Tests
             Assert.Equal(10, read.ReadIntegerInRange("Count", 0, 20, 10));
             Assert.Equal(9, read.ReadIntegerInRange("Count", 0, 10, 1));
             File.Delete(path);
+
+            TTIniFile lost = new TTIniFile(Path.Combine(path + ".missing", "settings.ini"));
+            Assert.Throws<IOException>(() => lost.SaveToFile());
         }
     }
 }
