@@ -279,8 +279,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
 
         private void PrintLog(string msg)
         {
-            string tt = msg;
-            ReportLogListBox.Items.Add(tt);
+            ReportLogListBox.Items.Add(msg);
             // Selecting the last item scrolls the list to it. Clearing the selection right after
             // leaves nothing highlighted.
             ReportLogListBox.SelectedIndex = ReportLogListBox.Items.Count - 1;
@@ -348,51 +347,49 @@ namespace IoT_ArbotiX_LikeAsKUKA
             string[] str_ip_delimiters = new[] { "." };
             string[] str_ip_colons = new[] { ":" };
 
-            string str_ip = s;
-
-            string ss1 = "";
-            string ss3 = "";
+            string str_host = "";
+            string str_port = "";
             string ss;
 
             try
             {
-                string[] str_temp_urls = str_ip.Split(str_ip_colons, StringSplitOptions.RemoveEmptyEntries);
+                string[] str_temp_urls = s.Split(str_ip_colons, StringSplitOptions.RemoveEmptyEntries);
 
                 if (str_temp_urls.Length == 0)
                 {
-                    ss1 = "127.0.0.1";
+                    str_host = "127.0.0.1";
                 }
                 else
                 {
                     if (str_temp_urls.Length == 1)
                     {
-                        ss1 = str_temp_urls[0];
+                        str_host = str_temp_urls[0];
                     }
                     else
                     {
                         if (str_temp_urls.Length == 2)
                         {
-                            ss1 = str_temp_urls[0];
-                            int aaa = ConvertStrToIntOrZero(str_temp_urls[1]);
-                            if (aaa > 0)
+                            str_host = str_temp_urls[0];
+                            int port = ConvertStrToIntOrZero(str_temp_urls[1]);
+                            if (port > 0)
                             {
-                                ss3 = aaa.ToString();
+                                str_port = port.ToString();
                             }
                             else
                             {
-                                ss3 = "";
+                                str_port = "";
                             }
                         }
                         else
                         {
-                            ss1 = "127.0.0.1";
+                            str_host = "127.0.0.1";
                         }
 
                     }
 
                 }
 
-                string[] str_temp_urls2 = ss1.Split(str_ip_delimiters, StringSplitOptions.RemoveEmptyEntries);
+                string[] str_temp_urls2 = str_host.Split(str_ip_delimiters, StringSplitOptions.RemoveEmptyEntries);
                 if (str_temp_urls2.Length == 4)
                 {
                     int n1 = ConvertStrToIntOrZero(str_temp_urls2[0]);
@@ -420,9 +417,9 @@ namespace IoT_ArbotiX_LikeAsKUKA
 
             Result = ss;
 
-            if (ss3 != "")
+            if (str_port != "")
             {
-                Result += ":" + ss3;
+                Result += ":" + str_port;
             }
 
             return Result;
@@ -549,7 +546,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
                 string ss;
                 double d1;
 
-                string s4 = "";
+                string response_text = "";
 
                 HttpWebResponse wr = (HttpWebResponse)req.GetResponse();
                 if (wr.StatusCode == HttpStatusCode.Forbidden)
@@ -587,7 +584,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
                 {
                     String str = new String(read, 0, count);
                     PrintLog(str);
-                    s4 += str;
+                    response_text += str;
                     count = readStream.Read(read, 0, 256);
                 }
                 PrintLog("");
@@ -596,29 +593,27 @@ namespace IoT_ArbotiX_LikeAsKUKA
                 // Release the resources of stream object.
                 readStream.Close();
 
-                ss = s4.Trim();
+                ss = response_text.Trim();
                 // parse values from {"N":0.152002,"X":90.02,"Y":89.7,"Z":181.29}
                 if (ss != "")
                 {
                     string s1;
 
-                    int kk = ss.Length;
                     if (ss.Substring(0, 1) == "{")
                     {
                         // Drops the first and last characters, so the reply must end with the
                         // closing brace. Pairs are then split on commas and colons, so a value
                         // that contains a comma or colon is cut short. A reply of just "{" gives a
                         // negative length, throws, and is logged as a connection error.
-                        ss = ss.Substring(1, kk - 2);
-                        string[] ams1 = ss.Split(',');
-                        int aaa = ams1.Length;
-                        for (int i = 0; i < aaa; i++)
+                        ss = ss.Substring(1, ss.Length - 2);
+                        string[] pairs = ss.Split(',');
+                        for (int i = 0; i < pairs.Length; i++)
                         {
-                            s1 = ams1[i].Trim();
-                            string[] ams2 = s1.Split(':');
-                            if (ams2.Length >= 2)
+                            s1 = pairs[i].Trim();
+                            string[] key_value = s1.Split(':');
+                            if (key_value.Length >= 2)
                             { 
-                                s1 = ams2[0].Trim();
+                                s1 = key_value[0].Trim();
                                 // Keys are matched with their quotes and letter case: "N" matches,
                                 // but N or "n" do not. Keys not listed below are skipped.
                                 if (s1 == "\"N\"")
@@ -626,49 +621,49 @@ namespace IoT_ArbotiX_LikeAsKUKA
                                     // Only the integer part is kept, so "0.152002" shows as "0"
                                     // and "90.02" as "90". The chart later reads these text boxes,
                                     // so it plots the truncated values as well.
-                                    RemoteNTextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                    RemoteNTextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                 }
                                 else
                                 {
                                 if (s1 == "\"X\"")
                                 {
-                                    RemoteXTextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                    RemoteXTextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                 }
                                 else
                                 {
                                     if (s1 == "\"Y\"")
                                     {
-                                        RemoteYTextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                        RemoteYTextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                     }
                                     else
                                     {
                                         if (s1 == "\"Z\"")
                                         {
-                                            RemoteZTextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                            RemoteZTextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                         }
                                         else
                                         {
                                             if (s1 == "\"L1\"")
                                             {
-                                                RemoteMRLED1TextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                                RemoteMRLED1TextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                             }
                                             else
                                             {
                                                 if (s1 == "\"L2\"")
                                                 {
-                                                    RemoteMRLED2TextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                                    RemoteMRLED2TextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                                 }
                                                 else
                                                 {
                                                     if (s1 == "\"L3\"")
                                                     {
-                                                        RemoteMRLED3TextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                                        RemoteMRLED3TextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                                     }
                                                     else
                                                     {
                                                         if (s1 == "\"L4\"")
                                                         {
-                                                            RemoteMRLED4TextBox.Text = TruncateStringByDot(ams2[1].Trim());
+                                                            RemoteMRLED4TextBox.Text = TruncateStringByDot(key_value[1].Trim());
                                                         }
                                                         else
                                                         {
@@ -679,32 +674,32 @@ namespace IoT_ArbotiX_LikeAsKUKA
                                                                 // to 75 yellow, 76 to 100 orange, and above 100 red.
                                                                 // For example, "37.9" gives 37 and green, and
                                                                 // non-numeric text gives 0.
-                                                                int pp1 = ConvertStrToIntOrZero(TruncateStringByDot(ams2[1].Trim()));
-                                                                if(pp1 <= 0)
+                                                                int pump_percent = ConvertStrToIntOrZero(TruncateStringByDot(key_value[1].Trim()));
+                                                                if(pump_percent <= 0)
                                                                 {
                                                                     PumpIndicatorPanel.BackColor = System.Drawing.SystemColors.ButtonFace;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if(pp1 <= 25)
+                                                                    if(pump_percent <= 25)
                                                                     {
                                                                         PumpIndicatorPanel.BackColor = System.Drawing.Color.Blue;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (pp1 <= 50)
+                                                                        if (pump_percent <= 50)
                                                                         {
                                                                             PumpIndicatorPanel.BackColor = System.Drawing.Color.Green;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (pp1 <= 75)
+                                                                            if (pump_percent <= 75)
                                                                             {
                                                                                 PumpIndicatorPanel.BackColor = System.Drawing.Color.Yellow;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (pp1 <= 100)
+                                                                                if (pump_percent <= 100)
                                                                                 {
                                                                                     PumpIndicatorPanel.BackColor = System.Drawing.Color.Orange;
                                                                                 }
@@ -716,7 +711,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
                                                                         }
                                                                     }
                                                                 }
-                                                                PumpIndicatorPanel.Text = pp1.ToString() + " %";
+                                                                PumpIndicatorPanel.Text = pump_percent.ToString() + " %";
                                                             }
                                                         }
                                                     }
@@ -839,12 +834,10 @@ namespace IoT_ArbotiX_LikeAsKUKA
             }
             else
             {
-                string str1;
-                str1 = SendingToThingWorxPeriodTextBox.Text;
-                int aaa = 0;
-                if (Int32.TryParse(str1, out aaa))
+                int period = 0;
+                if (Int32.TryParse(SendingToThingWorxPeriodTextBox.Text, out period))
                 {
-                    if (aaa <= 0)
+                    if (period <= 0)
                     {
                         PrintLog("The period for sending data must be set with a positive number");
                     }
@@ -852,7 +845,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
                     {
                         // The period is in whole seconds, so "2" gives 2000 ms. Input such as
                         // "1.5" fails to parse and is rejected with the message below.
-                        SendingToThingWorxTimer.Interval = (1000 * aaa);
+                        SendingToThingWorxTimer.Interval = (1000 * period);
                         SendingToThingWorxTimer.Enabled = true;
                         PrintLog("Data sending started");
                     }
