@@ -146,18 +146,18 @@ namespace MyIniTestApplication
         public string ReadString(String aKey, String defaultValue)
         {
             String _value = "";
-            Boolean _add_new = true;
+            Boolean _not_found = true;
             Int32 _KeyValueList_Count = KeyValueList.Count();
             for (Int32 i = 0; i < _KeyValueList_Count; i++)
             {
                 if (KeyValueList[i].Key == aKey)
                 {
                     _value = KeyValueList[i].Value;
-                    _add_new = false;
+                    _not_found = false;
                     break;
                 }
             }
-            if (_add_new == true)
+            if (_not_found == true)
             {
                 _value = defaultValue;
             }
@@ -183,26 +183,26 @@ namespace MyIniTestApplication
         public int ReadInteger(String aKey, Int32 defaultValue)
         {
             Int32 _rt = 0;
-            Int32 _rt2 = 0;
-            Boolean _add_new = true;
+            Int32 _parsed = 0;
+            Boolean _not_found = true;
             Int32 _KeyValueList_Count = KeyValueList.Count();
             for (Int32 i = 0; i < _KeyValueList_Count; i++)
             {
                 if (KeyValueList[i].Key == aKey)
                 {
-                    if (Int32.TryParse(KeyValueList[i].Value, out _rt2))
+                    if (Int32.TryParse(KeyValueList[i].Value, out _parsed))
                     {
-                        _rt = _rt2;
+                        _rt = _parsed;
                     }
                     else
                     {
                         _rt = defaultValue;
                     }
-                    _add_new = false;
+                    _not_found = false;
                     break;
                 }
             }
-            if (_add_new == true)
+            if (_not_found == true)
             {
                 _rt = defaultValue;
             }
