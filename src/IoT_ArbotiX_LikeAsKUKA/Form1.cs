@@ -474,7 +474,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
             return Result;
         }
 
-        public bool AcceptAllCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        public bool AcceptValidCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
             return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
@@ -523,7 +523,7 @@ namespace IoT_ArbotiX_LikeAsKUKA
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
 
                 req.Headers["appKey"] = appkey;
-                req.ServerCertificateValidationCallback = AcceptAllCertifications;
+                req.ServerCertificateValidationCallback = AcceptValidCertifications;
 
                 req.Method = "POST";
                 req.ContentType = "application/json";
